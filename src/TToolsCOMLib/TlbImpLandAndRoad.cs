@@ -263,6 +263,13 @@ namespace Autodesk.AECC.Interop.Land
         new System.Collections.IEnumerator GetEnumerator();
     }
 
+    [System.Runtime.InteropServices.GuidAttribute("E93202AF-0068-4186-8DF9-3D5372B7DC57")]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface AeccPoints : Autodesk.AECC.Interop.Land.IAeccPoints
+    {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("E9320398-0068-4186-8DF9-3D5372B7DC57")]
     [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -344,6 +351,13 @@ namespace Autodesk.AECC.Interop.UiLand
         }
     }
 
+    [System.Runtime.InteropServices.GuidAttribute("E9330002-0068-4186-8DF9-3D5372B7DC57")]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface AeccApplication : Autodesk.AECC.Interop.UiLand.IAeccApplication
+    {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("E9330004-0068-4186-8DF9-3D5372B7DC57")]
     [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -391,6 +405,13 @@ namespace Autodesk.AECC.Interop.UiRoadway
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
         }
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("E9350002-0068-4186-8DF9-3D5372B7DC57")]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface AeccRoadwayApplication : Autodesk.AECC.Interop.UiRoadway.IAeccRoadwayApplication
+    {
     }
 
     [System.Runtime.InteropServices.GuidAttribute("E9350004-0068-4186-8DF9-3D5372B7DC57")]
