@@ -33,9 +33,8 @@ namespace BraveLix
                 }
             }
             /// <summary>
-            /// Returns false with a default DateTime when the value is missing or does not parse. A
-            /// missing value converts to 0 ticks and would not throw, but reading it through
-            /// CreateSubKey creates the key when absent.
+            /// Returns false with a default DateTime when the value is missing or does not parse.
+            /// Reading it through CreateSubKey creates the key when absent.
             /// </summary>
             public static bool ReadDateTimeFromRegistry(string name, out DateTime dt)
             {
@@ -55,7 +54,7 @@ namespace BraveLix
                     // The cast throws if the value was stored as a type other than string, which
                     // lands in the catch.
                     string value = (string)tpcKey.GetValue(name);
-                    dt = new DateTime(Convert.ToInt64(value));
+                    dt = new DateTime(long.Parse(value));
                     return true;
                 }
                 catch (Exception)

@@ -29,18 +29,17 @@ namespace BraveLix
         {
             try
             {
-                // The reader is closed only on success, so a failure mid-read leaves the list file
-                // open until the reader is collected.
-                StreamReader sr = File.OpenText(GetTrashFilePath());
-                while (true)
+                using (StreamReader sr = File.OpenText(GetTrashFilePath()))
                 {
-                    string p = sr.ReadLine();
-                    if (p == null)
-                        break;
-                    if (File.Exists(p))
-                        File.Delete(p);
+                    while (true)
+                    {
+                        string p = sr.ReadLine();
+                        if (p == null)
+                            break;
+                        if (File.Exists(p))
+                            File.Delete(p);
+                    }
                 }
-                sr.Close();
                 File.Delete(GetTrashFilePath());
             }
             catch (Exception e)
