@@ -25,8 +25,11 @@ namespace BraveLix
                         rKey = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry32);
                     }
 
-                    RegistryKey tpcKey = rKey.CreateSubKey(@"Software\Selvatro\MAGNET CAD-On");
-                    tpcKey.SetValue(name, dt.Ticks.ToString());
+                    using (rKey)
+                    using (RegistryKey tpcKey = rKey.CreateSubKey(@"Software\Selvatro\MAGNET CAD-On"))
+                    {
+                        tpcKey.SetValue(name, dt.Ticks.ToString());
+                    }
                 }
                 catch (Exception)
                 {
@@ -50,12 +53,15 @@ namespace BraveLix
                         rKey = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry32);
                     }
                     
-                    RegistryKey tpcKey = rKey.CreateSubKey(@"Software\Selvatro\MAGNET CAD-On");
-                    // The cast throws if the value was stored as a type other than string, which
-                    // lands in the catch.
-                    string value = (string)tpcKey.GetValue(name);
-                    dt = new DateTime(long.Parse(value));
-                    return true;
+                    using (rKey)
+                    using (RegistryKey tpcKey = rKey.CreateSubKey(@"Software\Selvatro\MAGNET CAD-On"))
+                    {
+                        // The cast throws if the value was stored as a type other than string, which
+                        // lands in the catch.
+                        string value = (string)tpcKey.GetValue(name);
+                        dt = new DateTime(long.Parse(value));
+                        return true;
+                    }
                 }
                 catch (Exception)
                 {

@@ -7,7 +7,7 @@ namespace BraveLix
 {
     /// <summary>
     /// Holds paths whose deletion is deferred; the dictionary key is the path, so a path can be
-    /// listed only once per session.
+    /// listed only once until the trash is emptied.
     /// </summary>
     internal class TrashList
     {
@@ -21,9 +21,9 @@ namespace BraveLix
             return Path.Combine(FileUtils.GetUserDir(), "CADOnTrash.txt");
         }
         /// <summary>
-        /// Deletes every listed path that still exists, then the list file itself. Any failure,
-        /// such as a file still locked, stops the pass and is only traced, and the list file then
-        /// stays for a later attempt.
+        /// Deletes every listed path that still exists, then the list file itself, and forgets the
+        /// listed paths. Any failure, such as a file still locked, stops the pass and is only
+        /// traced, and the list file and the paths then stay for a later attempt.
         /// </summary>
         private void CheckTrash()
         {
@@ -41,6 +41,7 @@ namespace BraveLix
                     }
                 }
                 File.Delete(GetTrashFilePath());
+                Files.Clear();
             }
             catch (Exception e)
             {
