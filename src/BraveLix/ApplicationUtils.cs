@@ -129,7 +129,7 @@ namespace BraveLix
                     case Autodesk.AutoCAD.DatabaseServices.UnitsValue.LightYears:
                     case Autodesk.AutoCAD.DatabaseServices.UnitsValue.Parsecs:
                         return "AcadMeters";
-                };
+                }
             }
             catch (Exception)
             {

@@ -190,8 +190,7 @@ namespace BraveLix
         ///<summary>Writes a message about exception thrown.</summary>
         public static void Message(Exception e)
         {
-            string s = ">Exception thrown, \nStack trace : " + e.StackTrace + "\nMessage : " + e.Message + "\n";
-            Message(s);
+            Message(">Exception thrown, \nStack trace : " + e.StackTrace + "\nMessage : " + e.Message + "\n");
         }        
     }
 }
